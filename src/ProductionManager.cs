@@ -53,9 +53,8 @@ namespace ProductionManager
 				else
 				{
 					// Threshold test: below this demand, producing only K beams is cheaper than
-					// paying the setup cost, so the search is skipped. If the weights are equal
-					// the divisor is zero and this throws.
-					if (_Demand < _SetupCost / ((2 * _UnitMetalCost) * (_kBeamWeight - _jBeamWeight)))
+					// paying the setup cost, so the search is skipped.
+					if (_Demand * (2 * _UnitMetalCost) * (_kBeamWeight - _jBeamWeight) < _SetupCost)
 					{
 						lbltxtkProduction.Text = _Demand.ToString();
 						lbltxtjProduction.Text = "0";
@@ -108,9 +107,8 @@ namespace ProductionManager
 				if (_CurrentCost < _LowestCost) { _LowestCost = _CurrentCost; _OptimumJ = _jProduction; }
 			}
 
-			// The lower bound can go negative, so J values below zero may be costed.
-			_LowerBoundJ = _OptimumJ - _IterativeSteps[_IterativeStepIndex];
-			_UpperBoundJ = _OptimumJ + _IterativeSteps[_IterativeStepIndex];
+			_LowerBoundJ = Math.Max(_OptimumJ - _IterativeSteps[_IterativeStepIndex], 0);
+			_UpperBoundJ = Math.Min(_OptimumJ + _IterativeSteps[_IterativeStepIndex], _Demand);
 			_IterativeStepIndex--;
 
 			if (_IterativeStepIndex < 0)

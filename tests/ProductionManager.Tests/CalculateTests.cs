@@ -61,6 +61,29 @@ namespace ProductionManager.Tests
 		}
 
 		[Fact]
+		public void EqualBeamWeightsProduceOnlyKBeams()
+		{
+			using (Form _Form = Show())
+			{
+				Click(_Form, "100", "3", "3", "1", "300");
+				WaitForCalculate(_Form, 10);
+				AssertResult(_Form, "0", "300", "$900");
+			}
+		}
+
+		[Fact]
+		public void SearchStaysWithinTheDemand()
+		{
+			using (Form _Form = Show())
+			{
+				Click(_Form, "100", "2", "3", "1", "300");
+				Assert.Equal("Cancel", Text(_Form, "btnCalculate"));
+				WaitForCalculate(_Form, 30);
+				AssertResult(_Form, "300", "0", "700");
+			}
+		}
+
+		[Fact]
 		public void BadFieldsOpenTheErrorMessageAndShowNoResult()
 		{
 			using (Form _Form = Show())
