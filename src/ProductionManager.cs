@@ -63,6 +63,7 @@ namespace ProductionManager
 					else
 					{
 						btnCalculate.Text = "Cancel";
+						prgBar.Visible = true;
 						bgWorker.RunWorkerAsync();
 					}
 				}
@@ -80,16 +81,20 @@ namespace ProductionManager
 			// The initial lowest cost is a large sentinel so the first sampled cost always
 			// replaces it.
 			e.Result = OptimizedProduction(_Demand, 0, _FirstStepIndex, 0, 9999999999999999);
+			e.Cancel = worker.CancellationPending;
 		}
 
 		private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			btnCalculate.Text = "Calculate";
+			prgBar.Visible = false;
+			if (e.Cancelled)
+				return;
 			lbltxtjProduction.Text = e.Result.ToString();
 			lbltxtkProduction.Text = Convert.ToString(_Demand - Convert.ToInt32(e.Result));
 			// The setup cost is charged only when some J beams are produced, unlike the per-step
 			// cost in the search, which always includes it.
 			lbltxtCost.Text = Convert.ToString(((Convert.ToInt32(e.Result) == 0) ? 0 : _SetupCost) + (_UnitMetalCost * _jBeamWeight * Convert.ToInt32(e.Result)) + (_UnitMetalCost * (2 * _kBeamWeight - _jBeamWeight) * (_Demand - Convert.ToInt32(e.Result))));
-			btnCalculate.Text = "Calculate";
 		}
 
 		/// <summary>
@@ -101,7 +106,7 @@ namespace ProductionManager
 			int _jProduction = _LowerBoundJ;
 			decimal _CurrentCost;
 
-			for (; _jProduction <= _UpperBoundJ; _jProduction += _IterativeSteps[_IterativeStepIndex])
+			for (; _jProduction <= _UpperBoundJ && !bgWorker.CancellationPending; _jProduction += _IterativeSteps[_IterativeStepIndex])
 			{
 				_CurrentCost = _SetupCost + (_UnitMetalCost * _jBeamWeight * _jProduction) + (_UnitMetalCost * (2 * _kBeamWeight - _jBeamWeight) * (_Demand - _jProduction));
 				if (_CurrentCost < _LowestCost) { _LowestCost = _CurrentCost; _OptimumJ = _jProduction; }

@@ -84,6 +84,22 @@ namespace ProductionManager.Tests
 		}
 
 		[Fact]
+		public void CancelStopsTheSearchAndShowsNoResult()
+		{
+			using (Form _Form = Show())
+			{
+				Control _ProgressBar = _Form.Controls.Find("prgBar", true)[0];
+				Click(_Form, "1", "2", "3", "1", "2000000000");
+				Assert.Equal("Cancel", Text(_Form, "btnCalculate"));
+				Assert.True(_ProgressBar.Visible);
+				((Button)_Form.Controls.Find("btnCalculate", true)[0]).PerformClick();
+				WaitForCalculate(_Form, 10);
+				Assert.False(_ProgressBar.Visible);
+				Assert.Equal("", Text(_Form, "lbltxtjProduction"));
+			}
+		}
+
+		[Fact]
 		public void BadFieldsOpenTheErrorMessageAndShowNoResult()
 		{
 			using (Form _Form = Show())
