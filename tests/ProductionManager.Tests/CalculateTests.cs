@@ -49,25 +49,16 @@ namespace ProductionManager.Tests
 			Assert.Equal(_Cost, Text(_Form, "lbltxtCost"));
 		}
 
-		[Fact]
-		public void BelowThresholdProducesOnlyKBeams()
+		[Theory]
+		[InlineData("1000", "2", "$1200")]
+		[InlineData("100", "3", "$900")] // equal beam weights
+		public void BelowThresholdProducesOnlyKBeams(string _SetupCosts, string _jBeamWeight, string _Cost)
 		{
 			using (Form _Form = Show())
 			{
-				Click(_Form, "1000", "2", "3", "1", "300");
+				Click(_Form, _SetupCosts, _jBeamWeight, "3", "1", "300");
 				WaitForCalculate(_Form, 10);
-				AssertResult(_Form, "0", "300", "$1200");
-			}
-		}
-
-		[Fact]
-		public void EqualBeamWeightsProduceOnlyKBeams()
-		{
-			using (Form _Form = Show())
-			{
-				Click(_Form, "100", "3", "3", "1", "300");
-				WaitForCalculate(_Form, 10);
-				AssertResult(_Form, "0", "300", "$900");
+				AssertResult(_Form, "0", "300", _Cost);
 			}
 		}
 
