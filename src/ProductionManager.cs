@@ -88,7 +88,9 @@ namespace ProductionManager
 		{
 			btnCalculate.Text = "Calculate";
 			prgBar.Visible = false;
-			if (e.Cancelled)
+			if (e.Error != null)
+				MessageBox.Show(e.Error.Message);
+			if (e.Cancelled || e.Error != null)
 				return;
 			lbltxtjProduction.Text = e.Result.ToString();
 			lbltxtkProduction.Text = Convert.ToString(_Demand - Convert.ToInt32(e.Result));
